@@ -45,6 +45,7 @@ public class ChatQuickSelectPanel : MonoBehaviour
         // AddMissingComponent keeps one ChatQuickSelectItem per row even if a row object is
         // initialised again.
         var comp = NGUITools.AddMissingComponent<ChatQuickSelectItem>(obj);
+        comp.data = speakData;
     }
 
     private void OnMaskClick(GameObject obj)

@@ -1,0 +1,2 @@
+// Stand-in for Boo's runtime, which JSPath names and calls nothing of.
+namespace Boo.Lang.Runtime { }
