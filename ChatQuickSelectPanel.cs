@@ -22,8 +22,7 @@ public class ChatQuickSelectPanel : MonoBehaviour
     public void ShowQuickItems()
     {
         var dataList = new List<object>();
-        var data = DATA.GetItemsByFilename("fast_chat");
-        var dicData = (Dictionary<int, object>)data;
+        var dicData = (Dictionary<int, object>)DATA.GetItemsByFilename("fast_chat");
         var e = dicData.GetEnumerator();
         while (e.MoveNext())
         {
